@@ -21,7 +21,7 @@ namespace Robotestine
             TextBox4.Text = "";
 
             //Check if user account exists
-            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:\\Robotestine\\"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/"))
             {
 
                 //Login menu
@@ -52,12 +52,12 @@ namespace Robotestine
             {
 
                 //Check if username is correct
-                System.IO.StreamReader StreamReader1 = new System.IO.StreamReader("C:\\Robotestine\\UserAccounts\\" + TextBox1.Text + "\\Username.txt");
+                System.IO.StreamReader StreamReader1 = new System.IO.StreamReader("C:/Robotestine/UserAccounts/" + TextBox1.Text + "/Username.txt");
                 Object Username = StreamReader1.ReadLine();
                 StreamReader1.Close();
 
                 //Check if password is correct
-                System.IO.StreamReader StreamReader2 = new System.IO.StreamReader("C:\\Robotestine\\UserAccounts\\" + TextBox1.Text + "\\Password.txt");
+                System.IO.StreamReader StreamReader2 = new System.IO.StreamReader("C:/Robotestine/UserAccounts/" + TextBox1.Text + "/Password.txt");
                 Object Password = StreamReader2.ReadLine();
                 StreamReader2.Close();
 
@@ -99,16 +99,16 @@ namespace Robotestine
         {
 
             //Create user accounts directory if it doesn't exist
-            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:\\Robotestine\\UserAccounts\\"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/UserAccounts/"))
             {
             }
             else
             {
-                Microsoft.VisualBasic.FileSystem.MkDir("C:\\Robotestine\\UserAccounts\\");
+                Microsoft.VisualBasic.FileSystem.MkDir("C:/Robotestine/UserAccounts/");
             }
 
             //Check if account exists
-            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:\\Robotestine\\UserAccounts\\" + TextBox3.Text))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/UserAccounts/" + TextBox3.Text))
             {
 
                 //Error message for account already created
@@ -118,11 +118,11 @@ namespace Robotestine
             {
 
                 //Create new user account
-                Microsoft.VisualBasic.FileSystem.MkDir("C:\\Robotestine\\UserAccounts\\" + TextBox3.Text);
-                System.IO.StreamWriter StreamWriter1 = new System.IO.StreamWriter("C:\\Robotestine\\UserAccounts\\" + TextBox3.Text + "\\Username.txt");
+                Microsoft.VisualBasic.FileSystem.MkDir("C:/Robotestine/UserAccounts/" + TextBox3.Text);
+                System.IO.StreamWriter StreamWriter1 = new System.IO.StreamWriter("C:/Robotestine/UserAccounts/" + TextBox3.Text + "/Username.txt");
                 StreamWriter1.WriteLine(TextBox3.Text);
                 StreamWriter1.Close();
-                System.IO.StreamWriter StreamWriter2 = new System.IO.StreamWriter("C:\\Robotestine\\UserAccounts\\" + TextBox3.Text + "\\Password.txt");
+                System.IO.StreamWriter StreamWriter2 = new System.IO.StreamWriter("C:/Robotestine/UserAccounts/" + TextBox3.Text + "/Password.txt");
                 StreamWriter2.WriteLine(TextBox4.Text);
                 StreamWriter2.Close();
 
@@ -147,7 +147,7 @@ namespace Robotestine
         //Cancel account creation
         private void Button5_Click(object sender, EventArgs e)
         {
-            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:\\Robotestine\\"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/"))
             {
 
                 //Switch to the login menu
