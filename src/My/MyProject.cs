@@ -3,19 +3,7 @@ namespace Robotestine.My
     //Visual Basic's My object, as far as the forms use it
     internal static class MyProject
     {
-        private static Microsoft.VisualBasic.Devices.Computer _Computer;
-        internal static Microsoft.VisualBasic.Devices.Computer Computer
-        {
-            get
-            {
-                if (_Computer == null)
-                {
-                    _Computer = new Microsoft.VisualBasic.Devices.Computer();
-                }
-                return _Computer;
-            }
-        }
-
+        internal static readonly Microsoft.VisualBasic.Devices.Computer Computer = new Microsoft.VisualBasic.Devices.Computer();
         internal static readonly MyForms Forms = new MyForms();
 
         internal sealed class MyForms
