@@ -28,11 +28,10 @@ namespace Robotestine.Tests
         }
 
         //Starts Form1 as Main does
-        private Form1 Start()
+        private void Start()
         {
             form = new Form1();
             form.Show();
-            return form;
         }
 
         //Clicks a button; a timer answers the message box the click opens
