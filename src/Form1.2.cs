@@ -64,7 +64,7 @@ namespace Robotestine
                 //Login if username and password is correct
                 if (TextBox1.Text == Username.ToString())
                 {
-                    if (TextBox2.Text == Password.ToString())
+                    if (HashPassword(TextBox2.Text, Password.ToString()) == Password.ToString())
                     {
 
                         //Login Success!
@@ -98,50 +98,75 @@ namespace Robotestine
         private void Button4_Click(object sender, EventArgs e)
         {
 
-            //Create user accounts directory if it doesn't exist
-            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/UserAccounts/"))
-            {
-            }
-            else
-            {
-                Microsoft.VisualBasic.FileSystem.MkDir("C:/Robotestine/UserAccounts/");
-            }
-
-            //Check if account exists
-            if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/UserAccounts/" + TextBox3.Text))
+            //Try creating the account
+            try
             {
 
-                //Error message for account already created
-                Interaction.MsgBox("An expected error has occoured. Error: Account alreaday exists.", MsgBoxStyle.OkOnly);
+                //Create user accounts directory if it doesn't exist
+                if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/UserAccounts/"))
+                {
+                }
+                else
+                {
+                    Microsoft.VisualBasic.FileSystem.MkDir("C:/Robotestine/UserAccounts/");
+                }
+
+                //Check if account exists
+                if (My.MyProject.Computer.FileSystem.DirectoryExists("C:/Robotestine/UserAccounts/" + TextBox3.Text))
+                {
+
+                    //Error message for account already created
+                    Interaction.MsgBox("An expected error has occoured. Error: Account alreaday exists.", MsgBoxStyle.OkOnly);
+                }
+                else
+                {
+
+                    //Create new user account
+                    Microsoft.VisualBasic.FileSystem.MkDir("C:/Robotestine/UserAccounts/" + TextBox3.Text);
+                    System.IO.StreamWriter StreamWriter1 = new System.IO.StreamWriter("C:/Robotestine/UserAccounts/" + TextBox3.Text + "/Username.txt");
+                    StreamWriter1.WriteLine(TextBox3.Text);
+                    StreamWriter1.Close();
+                    System.IO.StreamWriter StreamWriter2 = new System.IO.StreamWriter("C:/Robotestine/UserAccounts/" + TextBox3.Text + "/Password.txt");
+                    StreamWriter2.WriteLine(HashPassword(TextBox4.Text, null));
+                    StreamWriter2.Close();
+
+                    //Account creation success message
+                    Interaction.MsgBox("The account " + TextBox3.Text + " was created successfully.", MsgBoxStyle.OkOnly);
+
+                    //Switch to the login menu
+                    GroupBox2.Visible = false;
+                    TextBox3.Enabled = false;
+                    TextBox4.Enabled = false;
+                    Button4.Enabled = false;
+                    Button5.Enabled = false;
+                    GroupBox1.Visible = true;
+                    TextBox1.Enabled = true;
+                    TextBox2.Enabled = true;
+                    Button1.Enabled = true;
+                    Button2.Enabled = true;
+                    Button3.Enabled = true;
+                }
             }
-            else
+            catch (Exception ex)
             {
 
-                //Create new user account
-                Microsoft.VisualBasic.FileSystem.MkDir("C:/Robotestine/UserAccounts/" + TextBox3.Text);
-                System.IO.StreamWriter StreamWriter1 = new System.IO.StreamWriter("C:/Robotestine/UserAccounts/" + TextBox3.Text + "/Username.txt");
-                StreamWriter1.WriteLine(TextBox3.Text);
-                StreamWriter1.Close();
-                System.IO.StreamWriter StreamWriter2 = new System.IO.StreamWriter("C:/Robotestine/UserAccounts/" + TextBox3.Text + "/Password.txt");
-                StreamWriter2.WriteLine(TextBox4.Text);
-                StreamWriter2.Close();
-
-                //Account creation success message
-                Interaction.MsgBox("The account " + TextBox3.Text + " was created successfully.", MsgBoxStyle.OkOnly);
-
-                //Switch to the login menu
-                GroupBox2.Visible = false;
-                TextBox3.Enabled = false;
-                TextBox4.Enabled = false;
-                Button4.Enabled = false;
-                Button5.Enabled = false;
-                GroupBox1.Visible = true;
-                TextBox1.Enabled = true;
-                TextBox2.Enabled = true;
-                Button1.Enabled = true;
-                Button2.Enabled = true;
-                Button3.Enabled = true;
+                //Error message for unexpected account creation failures
+                Interaction.MsgBox("Unexpected error has occoured. Error: " + ex.Message, MsgBoxStyle.Critical);
             }
+        }
+
+        //Hash a password with a new salt, or with the salt of the stored hash it is checked against
+        private static string HashPassword(string Password, string StoredHash)
+        {
+            //Passwords stored before hashing stay plain text
+            if (StoredHash != null && !StoredHash.Contains(":"))
+            {
+                return Password;
+            }
+            System.Security.Cryptography.Rfc2898DeriveBytes Hash = StoredHash == null
+                ? new System.Security.Cryptography.Rfc2898DeriveBytes(Password, 16, 100000, System.Security.Cryptography.HashAlgorithmName.SHA256)
+                : new System.Security.Cryptography.Rfc2898DeriveBytes(Password, Convert.FromBase64String(StoredHash.Split(':')[0]), 100000, System.Security.Cryptography.HashAlgorithmName.SHA256);
+            return Convert.ToBase64String(Hash.Salt) + ":" + Convert.ToBase64String(Hash.GetBytes(32));
         }
 
         //Cancel account creation

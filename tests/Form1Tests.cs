@@ -91,12 +91,13 @@ namespace Robotestine.Tests
             Create("ann", "secret");
             Assert.True(form.GroupBox1.Visible);
             Assert.False(form.GroupBox2.Visible);
-            Assert.Equal("secret", File.ReadAllLines("C:/Robotestine/UserAccounts/ann/Password.txt")[0]);
+            string stored = File.ReadAllText("C:/Robotestine/UserAccounts/ann/Password.txt");
+            Assert.DoesNotContain("secret", stored);
 
             Click(form.Button3);
             Create("ann", "other");
             Assert.True(form.GroupBox2.Visible);
-            Assert.Equal("secret", File.ReadAllLines("C:/Robotestine/UserAccounts/ann/Password.txt")[0]);
+            Assert.Equal(stored, File.ReadAllText("C:/Robotestine/UserAccounts/ann/Password.txt"));
         }
 
         [Fact]
